@@ -8,7 +8,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using System.Resources;
-using Ramco.VW.RT.Web.Config;
 using Plf.Ramco.WebCallout.Interface;
 
 

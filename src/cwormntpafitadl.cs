@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Xsl;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Log;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
 

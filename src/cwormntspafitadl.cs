@@ -3,9 +3,9 @@ using System.Xml;
 using System.Web;
 using System.Collections;
 
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
 
 
 
