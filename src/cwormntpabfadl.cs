@@ -902,10 +902,6 @@ namespace cwormntpa_
             }
         }
 
-        /// <summary>
-        /// Reports under the PreProcess1 label and code ILBO0011, even though it is a PreProcess2
-        /// stage.
-        /// </summary>
         public Boolean PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -914,7 +910,7 @@ namespace cwormntpa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cwormntpabfadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwormntpabfadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -958,10 +954,6 @@ namespace cwormntpa_
             }
         }
 
-        /// <summary>
-        /// Reports under the PreProcess1 label and code ILBO0011, even though it is a PreProcess3
-        /// stage.
-        /// </summary>
         public Boolean PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -970,7 +962,7 @@ namespace cwormntpa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cwormntpabfadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwormntpabfadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -993,10 +993,6 @@ namespace cwormntpa_
 
             }
         }
-        /// <summary>
-        /// This records ILBO0011 with the method text "PreProcess1()", so a failure here shows the
-        /// same message as a PreProcess1 failure.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
 
@@ -1009,7 +1005,7 @@ namespace cwormntpa_
             catch (Exception ex)
             {
 
-                FillMessageObject("cwormntpabfsladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpabfsladl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1068,9 +1064,6 @@ namespace cwormntpa_
 
             }
         }
-        /// <summary>
-        /// This also records ILBO0011 with "PreProcess1()", not the PreProcess3 code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
 
@@ -1083,7 +1076,7 @@ namespace cwormntpa_
             catch (Exception ex)
             {
 
-                FillMessageObject("cwormntpabfsladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpabfsladl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }

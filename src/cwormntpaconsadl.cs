@@ -880,7 +880,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntpaconsadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpaconsadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -932,7 +932,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntpaconsadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpaconsadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

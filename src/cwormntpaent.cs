@@ -782,10 +782,7 @@ namespace cwormntpa_
 				}
 				catch (Exception ex)
 				{
-					// This stage of PreProcess2 records under PreProcess1's code and method text,
-					// ILBO0011; a message with that code can therefore come from either
-					// PreProcess1 or PreProcess2.
-					FillMessageObject("cwormntpaent : PreProcess1()", "ILBO0011", ex.Message);
+					FillMessageObject("cwormntpaent : PreProcess2()", "ILBO0012", ex.Message);
 					throw new Exception(ex.Message, ex);
 				}
 			}
@@ -837,9 +834,7 @@ namespace cwormntpa_
 				}
 				catch (Exception ex)
 				{
-					// Records under PreProcess1's code and text as well, ILBO0011, not
-					// PreProcess3's ILBO0013.
-					FillMessageObject("cwormntpaent : PreProcess1()", "ILBO0011", ex.Message);
+					FillMessageObject("cwormntpaent : PreProcess3()", "ILBO0013", ex.Message);
 					throw new Exception(ex.Message, ex);
 				}
 			}

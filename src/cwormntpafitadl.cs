@@ -953,9 +953,6 @@ namespace cwormntpa_ {
             }
         }
 
-        /// <summary>
-        /// This catch logs under the PreProcess1 label and number ILBO0011, not PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -964,7 +961,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                FillMessageObject("cwormntpafitadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwormntpafitadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1008,9 +1005,6 @@ namespace cwormntpa_ {
             }
         }
 
-        /// <summary>
-        /// This catch logs under the PreProcess1 label and number ILBO0011, not PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -1019,7 +1013,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                FillMessageObject("cwormntpafitadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwormntpafitadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1031,10 +1031,6 @@ namespace cwormntpa_
                 }
         }
 
-        /// <summary>
-        /// PreProcess2_After_ExecuteService logs under the PreProcess1 label and number (ILBO0011),
-        /// not ILBO0012. Messages from this hook will show up as PreProcess1 errors.
-        /// </summary>
         public Boolean PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1043,7 +1039,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntpamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpamain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 }
         }
@@ -1090,10 +1086,6 @@ namespace cwormntpa_
                 }
         }
 
-        /// <summary>
-        /// PreProcess3_After_ExecuteService also logs under the PreProcess1 label and ILBO0011, not
-        /// ILBO0013.
-        /// </summary>
         public Boolean PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1102,7 +1094,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntpamain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntpamain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 }
         }

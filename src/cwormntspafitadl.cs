@@ -1051,7 +1051,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntspafitadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntspafitadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1110,7 +1110,7 @@ namespace cwormntpa_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntspafitadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntspafitadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
