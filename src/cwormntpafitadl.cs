@@ -50,17 +50,9 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                // Builds the log text in steps. For example, ("L1", "item", 2) becomes: ep_ui_prf
-                // : GetDataItem(sLinkID = "L1", sDataItemName = "item", nInstance = 2).
-                string bodystr = "";
-                bodystr += "ep_ui_prf : GetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ")";
-                FillMessageObject(bodystr, "ILBO0005", exx.Message);
+                // For example, ("L1", "item", 2) is logged as: ep_ui_prf : GetDataItem(sLinkID =
+                // "L1", sDataItemName = "item", nInstance = 2).
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -72,17 +64,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "ep_ui_prf : SetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ", sValue = \"";
-                bodystr += sValue;
-                bodystr += "\")";
-                FillMessageObject(bodystr, "ILBO0007", exx.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -101,13 +83,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "ep_ui_prf : UpdateScreenData(sTabName = \"";
-                bodystr += sTabName;
-                bodystr += "\", nodeScreenInfo =\"";
-                bodystr += nodeScreenInfo.OuterXml;
-                bodystr += "\")";
-                FillMessageObject(bodystr, "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -225,13 +201,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "ep_ui_prf : GetScreenData(sTabName = \"";
-                bodystr += sTabName;
-                bodystr += "\", nodeScreenInfo = \"";
-                bodystr += nodeScreenInfo.OuterXml;
-                bodystr += "\")";
-                FillMessageObject(bodystr, "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -242,15 +212,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "ep_ui_prf : GetTaskData(sTabName = \"";
-                bodystr += sTabName;
-                bodystr += "\", sTaskName = \"";
-                bodystr += sTaskName;
-                bodystr += "\",  nodeScreenInfo = \"";
-                bodystr += nodeScreenInfo.OuterXml;
-                bodystr += "\" )";
-                FillMessageObject(bodystr, "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -546,15 +508,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "cwormntpafitadl : GetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ")";
-                FillMessageObject(bodystr, "ILBO0005", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -568,15 +522,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "cwormntpafitadl : GetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ")";
-                FillMessageObject(bodystr, "ILBO0005", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -590,15 +536,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx1)
             {
-                string bodystr = "";
-                bodystr += "cwormntpafitadl : GetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ")";
-                FillMessageObject(bodystr, "ILBO0005", exx1.Message);
+                FillMessageObject("cwormntpafitadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
                 throw new Exception(exx1.Message, exx1);
             }
         }
@@ -651,17 +589,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string bodystr = "";
-                bodystr += "cwormntpafitadl : SetDataItem(sLinkID = \"";
-                bodystr += sLinkID;
-                bodystr += "\", sDataItemName = \"";
-                bodystr += sDataItemName;
-                bodystr += "\", nInstance = ";
-                bodystr += nInstance;
-                bodystr += ", sValue = \"";
-                bodystr += sValue;
-                bodystr += "\")";
-                FillMessageObject(bodystr, "ILBO0007", exx.Message);
+                FillMessageObject("cwormntpafitadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -674,17 +602,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : SetDataItem(sLinkID = \"";
-                body += sLinkID;
-                body += "\", sDataItemName = \"";
-                body += sDataItemName;
-                body += "\", nInstance = ";
-                body += nInstance;
-                body += ", sValue = \"";
-                body += sValue;
-                body += "\")";
-                FillMessageObject(body, "ILBO0007", exx.Message);
+                FillMessageObject("cwormntpafitadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -700,17 +618,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : SetDataItem(sLinkID = \"";
-                body += sLinkID;
-                body += "\", sDataItemName = \"";
-                body += sDataItemName;
-                body += "\", nInstance = ";
-                body += nInstance;
-                body += ", sValue = \"";
-                body += sValue;
-                body += "\")";
-                FillMessageObject(body, "ILBO0007", exx.Message);
+                FillMessageObject("cwormntpafitadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -828,13 +736,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : UpdateScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo =\"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0010", exx.Message);
+                FillMessageObject("cwormntpafitadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -852,13 +754,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : UpdateScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo =\"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0010", exx.Message);
+                FillMessageObject("cwormntpafitadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -871,13 +767,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : UpdateScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo =\"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0010", exx.Message);
+                FillMessageObject("cwormntpafitadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -890,13 +780,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : UpdateScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo =\"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0010", exx.Message);
+                FillMessageObject("cwormntpafitadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1122,13 +1006,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0016", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1139,13 +1017,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0016", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1156,13 +1028,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetScreenData(sTabName = \"";
-                body += sTabName;
-                body += "\", nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\")";
-                FillMessageObject(body, "ILBO0016", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1176,15 +1042,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetTaskData(sTabName = \"";
-                body += sTabName;
-                body += "\", sTaskName = \"";
-                body += sTaskName;
-                body += "\",  nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\" )";
-                FillMessageObject(body, "ILBO0017", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1195,15 +1053,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetTaskData(sTabName = \"";
-                body += sTabName;
-                body += "\", sTaskName = \"";
-                body += sTaskName;
-                body += "\",  nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\" )";
-                FillMessageObject(body, "ILBO0017", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1214,15 +1064,7 @@ namespace cwormntpa_ {
             }
             catch (Exception exx)
             {
-                string body = "";
-                body += "cwormntpafitadl : GetTaskData(sTabName = \"";
-                body += sTabName;
-                body += "\", sTaskName = \"";
-                body += sTaskName;
-                body += "\",  nodeScreenInfo = \"";
-                body += nodeScreenInfo.OuterXml;
-                body += "\" )";
-                FillMessageObject(body, "ILBO0017", exx.Message);
+                FillMessageObject("cwormntpafitadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
