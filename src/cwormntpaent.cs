@@ -1103,8 +1103,8 @@ namespace cwormntpa_
 					// The cast needs the session entry to implement ISessionManager; a missing
 					// entry gives a null reference at the next line, which the empty catch
 					// absorbs.
-					ISessionManager msg = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-					IMessage oMessage = msg.GetMessageObject();
+					ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+					IMessage oMessage = ISManager.GetMessageObject();
 					// The final argument "5" is passed through as the message's fifth field on
 					// every call; the method text travels in the third field and the location
 					// field is left empty.

@@ -1393,10 +1393,10 @@ namespace cwormntpa_
                 // its session manager. If the key or type changes, errors will silently stop being
                 // recorded, because the empty catch hides the failure.
                 ISessionManager IManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMessage = IManager.GetMessageObject();
+                IMessage IMsg = IManager.GetMessageObject();
                 // Arguments in order are the error number, the error text, the method label and an
                 // empty string. The "5" is passed through as it stands.
-                IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
